@@ -10,7 +10,7 @@ public class Preloader : MonoBehaviour {
         animationObject.GetComponent<FramesAnimation>().play(true, () =>
         {
             // The tween waits for the frame animation; the scene change waits for the tween.
-            animationObject.playTween(true, eASE =>
+            animationObject.playTween(true, _ =>
             {
                 TransitionManager.Instance.navigateToScene("GameScene");
                 GlobalAdManager.Instance.showInterstitialAds();
